@@ -310,6 +310,7 @@ namespace FrmKMF_Out
                         txt04大分類To.Left = ModKMF_Out_Main.gudt項目Data[C_No大分類].mintPosX + C_Left_ToTx;
                         cbo04大分類_T.Left = ModKMF_Out_Main.gudt項目Data[C_No大分類].mintPosX + C_Left_ToCm;
                         lbl04大分類NmTo.Left = ModKMF_Out_Main.gudt項目Data[C_No大分類].mintPosX + C_Left_ToNm;
+                        lbl04大分類Note.Left = ModKMF_Out_Main.gudt項目Data[C_No大分類].mintPosX + C_Left_FrTx;
                         lbl04大分類.Top = ModKMF_Out_Main.gudt項目Data[C_No大分類].mintPosY;
                         txt04大分類From.Top = ModKMF_Out_Main.gudt項目Data[C_No大分類].mintPosY;
                         cbo04大分類_F.Top = ModKMF_Out_Main.gudt項目Data[C_No大分類].mintPosY;

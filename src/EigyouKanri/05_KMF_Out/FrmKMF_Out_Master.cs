@@ -1,0 +1,93 @@
+using System.Data;
+using System.Windows.Forms;
+
+namespace FrmKMF_Out
+{
+    public partial class mFrmKMF_Out : System.Windows.Forms.Form
+    {
+        //マスタのコード・名称
+        private DataTable mdtTenpoNM;
+        private DataTable mdtDbnriNM;
+        private DataTable mdtBunriNM;
+        private DataTable mdtBumonNM;
+        private DataTable mdtSiireNM;
+        private DataTable mdtMakerNM;
+        private DataTable mdtClassNM;
+        private DataTable mdtTantoNM;
+        private DataTable mdtRegmfNM;
+        private DataTable mdtSnameNM;
+
+        private void subGetTenpoNM()
+        {
+            mdtTenpoNM = ModKMF_Out_Main.gobjTenpo.pfcGetNM();
+        }
+
+        private void subGetDbnriNM()
+        {
+            mdtDbnriNM = ModKMF_Out_Main.gobjDbnri.pfcGetNM();
+        }
+
+        private void subGetBunriNM()
+        {
+            mdtBunriNM = ModKMF_Out_Main.gobjBunri.pfcGetNM();
+        }
+
+        private void subGetBumonNM()
+        {
+            mdtBumonNM = ModKMF_Out_Main.gobjBumon.pfcGetNM();
+        }
+
+        private void subGetSiireNM()
+        {
+            mdtSiireNM = ModKMF_Out_Main.gobjSiire.pfcGetNM();
+        }
+
+        private void subGetMakerNM()
+        {
+            mdtMakerNM = ModKMF_Out_Main.gobjMaker.pfcGetNM();
+        }
+
+        private void subGetClassNM()
+        {
+            mdtClassNM = ModKMF_Out_Main.gobjClass.pfcGetNM();
+        }
+
+        private void subGetTantoNM()
+        {
+            mdtTantoNM = ModKMF_Out_Main.gobjTanto.pfcGetNM();
+        }
+
+        private void subGetRegmfNM()
+        {
+            mdtRegmfNM = ModKMF_Out_Main.gobjRegmf.pfcGetNM();
+        }
+
+        private void subGetSnameNM()
+        {
+            mdtSnameNM = ModKMF_Out_Main.gobjSname.pfcGetNM();
+        }
+
+        /// <summary>
+        /// コンボボックス（店舗～クラス）にマスタのコードと名称を入れる。
+        /// </summary>
+        private void subコンボボックスデータ設定()
+        {
+            subコンボボックス追加(cbo03店舗_F, cbo03店舗_T, mdtTenpoNM);
+            subコンボボックス追加(cbo04大分類_F, cbo04大分類_T, mdtDbnriNM);
+            subコンボボックス追加(cbo05分類_F, cbo05分類_T, mdtBunriNM);
+            subコンボボックス追加(cbo06部門_F, cbo06部門_T, mdtBumonNM);
+            subコンボボックス追加(cbo07仕入_F, cbo07仕入_T, mdtSiireNM);
+            subコンボボックス追加(cbo08メーカー_F, cbo08メーカー_T, mdtMakerNM);
+            subコンボボックス追加(cbo09クラス_F, cbo09クラス_T, mdtClassNM);
+        }
+
+        private static void subコンボボックス追加(ComboBox cboFrom, ComboBox cboTo, DataTable dtNM)
+        {
+            foreach (DataRow drNM in dtNM.Rows)
+            {
+                cboFrom.Items.Add(drNM["code"] + " " + drNM["name"]);
+                cboTo.Items.Add(drNM["code"] + " " + drNM["name"]);
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Data;
+using Npgsql;
+
+namespace clsMaster
+{
+    /// <summary>
+    /// マスタクラス：マスタ表のコードと名称を読む
+    /// </summary>
+    public class mclsMaster
+    {
+        public NpgsqlConnection mcnnMate;
+        public clsCommDB.mclsCommDB mobjcommDB = new clsCommDB.mclsCommDB();
+        private readonly string mstrTable;
+
+        public mclsMaster(string strTable)
+        {
+            mstrTable = strTable;
+        }
+
+        /// <summary>
+        /// コード・名称の一覧（コード順）
+        /// </summary>
+        public DataTable pfcGetNM()
+        {
+            DataTable dtNM = new DataTable();
+            using (NpgsqlDataAdapter objAdapter = new NpgsqlDataAdapter("SELECT code, name FROM " + mstrTable + " ORDER BY code", mcnnMate))
+            {
+                objAdapter.Fill(dtNM);
+            }
+            return dtNM;
+        }
+    }
+}
