@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
+using Microsoft.VisualBasic.CompilerServices;
 using Npgsql;
 
 namespace clsCommDB
@@ -131,8 +132,8 @@ namespace clsCommDB
             using (NpgsqlDataReader objReader = objCmd.ExecuteReader())
             {
                 objReader.Read();
-                mintSYSDATE = int.Parse(objReader.GetString(0));
-                mintSYSDATE_Time = int.Parse(objReader.GetString(1));
+                mintSYSDATE = Conversions.ToInteger(objReader.GetString(0));
+                mintSYSDATE_Time = Conversions.ToInteger(objReader.GetString(1));
             }
         }
 

@@ -10,20 +10,14 @@ namespace clsMaster
     {
         public NpgsqlConnection mcnnMate;
         public clsCommDB.mclsCommDB mobjcommDB = new clsCommDB.mclsCommDB();
-        private readonly string mstrTable;
-
-        public mclsMaster(string strTable)
-        {
-            mstrTable = strTable;
-        }
 
         /// <summary>
-        /// コード・名称の一覧（コード順）
+        /// マスタ表のコード・名称の一覧（コード順）
         /// </summary>
-        public DataTable pfcGetNM()
+        public DataTable pfcGetNM(string strTable)
         {
             DataTable dtNM = new DataTable();
-            using (NpgsqlDataAdapter objAdapter = new NpgsqlDataAdapter("SELECT code, name FROM " + mstrTable + " ORDER BY code", mcnnMate))
+            using (NpgsqlDataAdapter objAdapter = new NpgsqlDataAdapter("SELECT code, name FROM " + strTable + " ORDER BY code", mcnnMate))
             {
                 objAdapter.Fill(dtNM);
             }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using clsCommDB;
@@ -46,6 +47,7 @@ internal static class TestApp
         ModKMF_Out_Main.gbln強制終了 = false;
         List<string> lstMsg = new List<string>();
         int intShown = 0;
+        ExceptionDispatchInfo objError = null;
         using (Timer tmr = new Timer { Interval = 200 })
         {
             tmr.Tick += (sender, e) =>
@@ -54,12 +56,20 @@ internal static class TestApp
                 {
                     if (!(frm is mFrmKMF_Out))
                     {
-                        lstMsg.Add((string)frm.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm));
+                        FieldInfo fld = frm.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        lstMsg.Add(fld == null ? frm.Text : (string)fld.GetValue(frm));
                         frm.Close();
                     }
                     else if (frm.Visible && ++intShown == 3)
                     {
-                        check((mFrmKMF_Out)frm);
+                        try
+                        {
+                            check((mFrmKMF_Out)frm);
+                        }
+                        catch (Exception ex)
+                        {
+                            objError = ExceptionDispatchInfo.Capture(ex);
+                        }
                         frm.Close();
                     }
                 }
@@ -67,6 +77,7 @@ internal static class TestApp
             tmr.Start();
             ModKMF_Out_Main.Main();
         }
+        objError?.Throw();
         return lstMsg;
     }
 

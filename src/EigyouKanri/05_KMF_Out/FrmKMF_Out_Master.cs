@@ -19,52 +19,52 @@ namespace FrmKMF_Out
 
         private void subGetTenpoNM()
         {
-            mdtTenpoNM = ModKMF_Out_Main.gobjTenpo.pfcGetNM();
+            mdtTenpoNM = ModKMF_Out_Main.gobjTenpo.pfcGetNM("tenpo");
         }
 
         private void subGetDbnriNM()
         {
-            mdtDbnriNM = ModKMF_Out_Main.gobjDbnri.pfcGetNM();
+            mdtDbnriNM = ModKMF_Out_Main.gobjDbnri.pfcGetNM("dbnri");
         }
 
         private void subGetBunriNM()
         {
-            mdtBunriNM = ModKMF_Out_Main.gobjBunri.pfcGetNM();
+            mdtBunriNM = ModKMF_Out_Main.gobjBunri.pfcGetNM("bunri");
         }
 
         private void subGetBumonNM()
         {
-            mdtBumonNM = ModKMF_Out_Main.gobjBumon.pfcGetNM();
+            mdtBumonNM = ModKMF_Out_Main.gobjBumon.pfcGetNM("bumon");
         }
 
         private void subGetSiireNM()
         {
-            mdtSiireNM = ModKMF_Out_Main.gobjSiire.pfcGetNM();
+            mdtSiireNM = ModKMF_Out_Main.gobjSiire.pfcGetNM("siire");
         }
 
         private void subGetMakerNM()
         {
-            mdtMakerNM = ModKMF_Out_Main.gobjMaker.pfcGetNM();
+            mdtMakerNM = ModKMF_Out_Main.gobjMaker.pfcGetNM("maker");
         }
 
         private void subGetClassNM()
         {
-            mdtClassNM = ModKMF_Out_Main.gobjClass.pfcGetNM();
+            mdtClassNM = ModKMF_Out_Main.gobjClass.pfcGetNM("class");
         }
 
         private void subGetTantoNM()
         {
-            mdtTantoNM = ModKMF_Out_Main.gobjTanto.pfcGetNM();
+            mdtTantoNM = ModKMF_Out_Main.gobjTanto.pfcGetNM("tanto");
         }
 
         private void subGetRegmfNM()
         {
-            mdtRegmfNM = ModKMF_Out_Main.gobjRegmf.pfcGetNM();
+            mdtRegmfNM = ModKMF_Out_Main.gobjRegmf.pfcGetNM("regmf");
         }
 
         private void subGetSnameNM()
         {
-            mdtSnameNM = ModKMF_Out_Main.gobjSname.pfcGetNM();
+            mdtSnameNM = ModKMF_Out_Main.gobjSname.pfcGetNM("sname");
         }
 
         /// <summary>

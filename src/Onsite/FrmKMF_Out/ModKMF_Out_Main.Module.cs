@@ -59,19 +59,19 @@ namespace FrmKMF_Out
         public static bool gblnDBOpen;
 
         //マスタ
-        public static mclsMaster gobjTenpo = new mclsMaster("tenpo");
-        public static mclsMaster gobjDbnri = new mclsMaster("dbnri");
-        public static mclsMaster gobjBunri = new mclsMaster("bunri");
-        public static mclsMaster gobjBumon = new mclsMaster("bumon");
-        public static mclsMaster gobjSiire = new mclsMaster("siire");
-        public static mclsMaster gobjMaker = new mclsMaster("maker");
-        public static mclsMaster gobjClass = new mclsMaster("class");
-        public static mclsMaster gobjSyohn = new mclsMaster("syohn");
-        public static mclsMaster gobjTanto = new mclsMaster("tanto");
-        public static mclsMaster gobjRegmf = new mclsMaster("regmf");
-        public static mclsMaster gobjKmf = new mclsMaster("kmf");
-        public static mclsMaster gobjSname = new mclsMaster("sname");
-        public static mclsMaster gobjSystm = new mclsMaster("systm");
+        public static mclsMaster gobjTenpo = new mclsMaster();
+        public static mclsMaster gobjDbnri = new mclsMaster();
+        public static mclsMaster gobjBunri = new mclsMaster();
+        public static mclsMaster gobjBumon = new mclsMaster();
+        public static mclsMaster gobjSiire = new mclsMaster();
+        public static mclsMaster gobjMaker = new mclsMaster();
+        public static mclsMaster gobjClass = new mclsMaster();
+        public static mclsMaster gobjSyohn = new mclsMaster();
+        public static mclsMaster gobjTanto = new mclsMaster();
+        public static mclsMaster gobjRegmf = new mclsMaster();
+        public static mclsMaster gobjKmf = new mclsMaster();
+        public static mclsMaster gobjSname = new mclsMaster();
+        public static mclsMaster gobjSystm = new mclsMaster();
         public static FrmMs_Get gFrmMs_Get = new FrmMs_Get();
         public static Frmモニター明細 gFrmモニター明細 = new Frmモニター明細();
 

@@ -267,6 +267,7 @@ namespace FrmKMF_Out
                 if (ctl is ComboBox)
                 {
                     ctl.Width = C_Left_FrNm - C_Left_FrCm - 5;
+                    ((ComboBox)ctl).ItemHeight = 20;   //一覧に全角の名称が描ける高さ
                 }
                 else if (ctl is TextBox)
                 {
@@ -309,7 +310,6 @@ namespace FrmKMF_Out
             lblTITLE.Font = new System.Drawing.Font(lblTITLE.Font.FontFamily, 14F);
             pnlHead.SetBounds(0, 40, 820, 240);
             dgvBody.SetBounds(0, 285, 820, 490);
-            dgvBody.ReadOnly = true;
 
             this.ClientSize = new System.Drawing.Size(820, 780);
             this.Controls.Add(lblTITLE);
