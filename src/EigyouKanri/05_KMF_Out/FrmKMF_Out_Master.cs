@@ -85,8 +85,9 @@ namespace FrmKMF_Out
         {
             foreach (DataRow drNM in dtNM.Rows)
             {
-                cboFrom.Items.Add(drNM["code"] + " " + drNM["name"]);
-                cboTo.Items.Add(drNM["code"] + " " + drNM["name"]);
+                string strItem = drNM["code"] + " " + drNM["name"];
+                cboFrom.Items.Add(strItem);
+                cboTo.Items.Add(strItem);
             }
         }
     }
