@@ -167,8 +167,8 @@ namespace FrmKMF_Out
 
                         txt02時間From.NnsMaxByte = ModKMF_Out_Main.gudt項目Data[C_No時間].mintNnsMaxByte;
                         txt02時間To.NnsMaxByte = ModKMF_Out_Main.gudt項目Data[C_No時間].mintNnsMaxByte;
-                        txt02時間From.NnsMaxByte = ModKMF_Out_Main.gudt項目Data[C_No時間].mintNnsMaxByte;
-                        txt02時間To.NnsMaxByte = ModKMF_Out_Main.gudt項目Data[C_No時間].mintNnsMaxByte;
+                        txt02時間From.MaxLength = ModKMF_Out_Main.gudt項目Data[C_No時間].mintNnsMaxByte;
+                        txt02時間To.MaxLength = ModKMF_Out_Main.gudt項目Data[C_No時間].mintNnsMaxByte;
                         txt02時間From.Tag = C_Tag時間;
                         txt02時間To.Tag = C_Tag時間;
 
