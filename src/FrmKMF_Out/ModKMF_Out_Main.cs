@@ -85,7 +85,7 @@ namespace FrmKMF_Out
         public static int gintIni端末;
         public static string gstrIni端末名称;
         public static long glngIni担当者;
-        public static int gintInt複数起動;
+        public static int gintIni複数起動;
         public static string gstrIniオラクル;
         public static string gstrIniCSV_READ_PATH;
         public static string gstrIniCSV_READ_PATHLast;
@@ -105,7 +105,7 @@ namespace FrmKMF_Out
         public static int gintIniPrintNo;
         public static int gintIni検索;
         public static int gintIni処理店舗;
-        public static string gstriniプリンター;
+        public static string gstrIniプリンター;
         public static int gintIniTotalPage;
 
         //画面定義

@@ -17,9 +17,9 @@ namespace FrmKMF_Out
             intEndLine = 0;
 
             //項目の表示判断、設置、使用可能判断、TABの設定。
-            for (int lngCnt = 1; lngCnt <= (int)Math.Round(mintMax_項目 / 2d); lngCnt++)
+            for (int intCnt = 1; intCnt <= (int)Math.Round(mintMax_項目 / 2d); intCnt++)
             {
-                switch (lngCnt)
+                switch (intCnt)
                 {
                     case C_No日付:
                         //日付。
@@ -2638,9 +2638,9 @@ namespace FrmKMF_Out
 
             }
 
-            for (int lngCnt = 1; lngCnt <= 2; lngCnt++)
+            for (int intCnt = 1; intCnt <= 2; intCnt++)
             {
-                switch (lngCnt)
+                switch (intCnt)
                 {
                     case 1:
                         //１行目。

@@ -299,7 +299,7 @@ namespace FrmKMF_Out
             ModKMF_Out_Main.gintIni端末 = Conversions.ToInteger(ModKMF_Out_Main.gobjCommDB.Xml初期設定.Xml端末);
             ModKMF_Out_Main.gstrIni端末名称 = ModKMF_Out_Main.gobjCommDB.Xml初期設定.Xml端末名称;
             ModKMF_Out_Main.glngIni担当者 = Conversions.ToLong(ModKMF_Out_Main.gobjCommDB.Xml初期設定.Xml担当者);
-            ModKMF_Out_Main.gintInt複数起動 = Conversions.ToInteger(ModKMF_Out_Main.gobjCommDB.Xml初期設定.Xml複数起動);
+            ModKMF_Out_Main.gintIni複数起動 = Conversions.ToInteger(ModKMF_Out_Main.gobjCommDB.Xml初期設定.Xml複数起動);
             ModKMF_Out_Main.gstrIniオラクル = ModKMF_Out_Main.gobjCommDB.Xml初期設定.Xmlオラクル;
             ModKMF_Out_Main.gstrIniCSV_READ_PATH = ModKMF_Out_Main.gobjCommDB.Xml初期設定.XmlCSV_READ_PATH;
             ModKMF_Out_Main.gstrIniCSV_READ_PATHLast = ModKMF_Out_Main.gobjCommDB.Xml初期設定.XmlCSV_READ_PATHLast;
@@ -319,7 +319,7 @@ namespace FrmKMF_Out
             ModKMF_Out_Main.gintIniPrintNo = Conversions.ToInteger(ModKMF_Out_Main.gobjCommDB.Xml初期設定.XmlPrintNo);
             ModKMF_Out_Main.gintIni検索 = Conversions.ToInteger(ModKMF_Out_Main.gobjCommDB.Xml初期設定.Xml検索);
             ModKMF_Out_Main.gintIni処理店舗 = Conversions.ToInteger(ModKMF_Out_Main.gobjCommDB.Xml初期設定.Xml処理店舗);
-            ModKMF_Out_Main.gstriniプリンター = ModKMF_Out_Main.gobjCommDB.Xml初期設定.Xmlプリンター;
+            ModKMF_Out_Main.gstrIniプリンター = ModKMF_Out_Main.gobjCommDB.Xml初期設定.Xmlプリンター;
             ModKMF_Out_Main.gintIniTotalPage = Conversions.ToInteger(ModKMF_Out_Main.gobjCommDB.Xml初期設定.XmlTotalPage);
 
 
