@@ -1961,8 +1961,8 @@ namespace FrmKMF_Out
                         txt22委託To.NnsMaxByte = ModKMF_Out_Main.gudt項目Data[C_No委託].mintNnsMaxByte;
                         txt22委託From.MaxLength = ModKMF_Out_Main.gudt項目Data[C_No委託].mintNnsMaxByte;
                         txt22委託To.MaxLength = ModKMF_Out_Main.gudt項目Data[C_No委託].mintNnsMaxByte;
-                        txt22委託From.Tag = 22;
-                        txt22委託To.Tag = 22;
+                        txt22委託From.Tag = C_No委託;
+                        txt22委託To.Tag = C_No委託;
 
                         if (intStartLine > txt22委託From.Top)
                         {

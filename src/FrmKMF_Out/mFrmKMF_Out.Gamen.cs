@@ -42,7 +42,7 @@ namespace FrmKMF_Out
         private const int C_Noダミー2 = 29;
         private const int C_Noダミー3 = 30;
 
-        //項目のTag（項目番号）。画面定義の欄の番号にも使う。
+        //項目のTag（項目番号）
         private const int C_Tag日付 = 1;
         private const int C_Tag時間 = 2;
         private const int C_Tag店舗 = 3;
