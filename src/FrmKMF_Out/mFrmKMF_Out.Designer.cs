@@ -78,7 +78,7 @@ namespace FrmKMF_Out
         internal Label lbl07仕入NmFrom = new Label();
         internal Label lbl07仕入NmTo = new Label();
         internal Label lbl07仕入から = new Label();
-        internal Label _lbl07仕入Note = new Label();
+        private Label _lbl07仕入Note = new Label();
         internal ComboBox cbo07仕入_F = new ComboBox();
         internal ComboBox cbo07仕入_T = new ComboBox();
         internal Label lbl08メーカー = new Label();

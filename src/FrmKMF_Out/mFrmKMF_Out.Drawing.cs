@@ -1,5 +1,3 @@
-using System;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -17,7 +15,7 @@ namespace FrmKMF_Out
             intEndLine = 0;
 
             //項目の表示判断、設置、使用可能判断、TABの設定。
-            for (int intCnt = 1; intCnt <= (int)Math.Round(mintMax_項目 / 2d); intCnt++)
+            for (int intCnt = 1; intCnt <= mintMax_項目 / 2; intCnt++)
             {
                 switch (intCnt)
                 {

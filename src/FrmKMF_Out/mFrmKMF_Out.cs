@@ -180,7 +180,7 @@ namespace FrmKMF_Out
                 ModKMF_Out_Main.gobjCommDB.mstrPATH = ModKMF_Out_Main.gstrAPL_PATH;
                 if (!ModKMF_Out_Main.gobjCommDB.pfc共通開始())
                 {
-                    Interaction.MsgBox("プログラム開始できませんでした。" + "強制終了いたします。", MsgBoxStyle.OkOnly, null);
+                    Interaction.MsgBox("プログラム開始できませんでした。強制終了いたします。", MsgBoxStyle.OkOnly, null);
                     this.Close();
                     return;
                 }
@@ -193,8 +193,7 @@ namespace FrmKMF_Out
                 ModKMF_Out_Main.mcnnMate = ModKMF_Out_Main.gobjCommDB.mcnnMate;
                 ModKMF_Out_Main.gblnDBOpen = true;
 
-                int i = 0;
-                i = 1;
+                int i = 1;
                 do
                 {
                     mblnIn有効[i] = false;
@@ -347,7 +346,7 @@ namespace FrmKMF_Out
             if (mintInMode == 0)
             {
                 //表示のみモード
-                lblTITLE.Text = ("顧客マスタ検索" + "（" + "　" + "一覧表示" + "　" + "）");
+                lblTITLE.Text = "顧客マスタ検索（　一覧表示　）";
 
             }
             else
